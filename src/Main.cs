@@ -922,7 +922,16 @@ namespace Basic_Calculator
 
 		private void Label3_Click(object sender, EventArgs e)
 		{
-			Process.Start("http://www.calc-downloads.example");
+			OpenAddress("http://www.calc-downloads.example");
+		}
+
+		// Mono 6 on Linux does not hand an address to the desktop's browser through Process.Start(address), so there it goes to xdg-open.
+		private static void OpenAddress(string address)
+		{
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				Process.Start("xdg-open", address);
+			else
+				Process.Start(address);
 		}
 
 		private void Button7_Click(object sender, EventArgs e)
@@ -944,7 +953,7 @@ namespace Basic_Calculator
 
 		private void Button9_Click(object sender, EventArgs e)
 		{
-			Process.Start("http://calc-downloads.example/report-bug");
+			OpenAddress("http://calc-downloads.example/report-bug");
 		}
 
 		private void Main_Load(object sender, EventArgs e)
@@ -955,6 +964,7 @@ namespace Basic_Calculator
 				System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
 				System.IO.StreamReader readStream = new System.IO.StreamReader(response.GetResponseStream());
 				string on_internet = readStream.ReadToEnd();
+				response.Close();
 
 				string text = Application.ProductVersion;
 				if (on_internet.Contains(text))
@@ -981,6 +991,7 @@ namespace Basic_Calculator
 				System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
 				System.IO.StreamReader readStream = new System.IO.StreamReader(response.GetResponseStream());
 				string on_internet = readStream.ReadToEnd();
+				response.Close();
 
 				string text = Application.ProductVersion;
 				if (on_internet.Contains(text))
@@ -1020,7 +1031,7 @@ namespace Basic_Calculator
 
 		private void ReportBugToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			Process.Start("http://calc-downloads.example/report-bug");
+			OpenAddress("http://calc-downloads.example/report-bug");
 		}
 
 		private void VersionToolStripMenuItem_Click(object sender, System.EventArgs e)
