@@ -961,7 +961,16 @@ namespace Basic_Calculator
 			if (My.MyProject.Computer.Network.IsAvailable)
 			{
 				System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(("http://calc-downloads.example/programs/basic_calculator/version_basic_calculator.txt"));
-				System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
+				System.Net.HttpWebResponse response;
+				try
+				{
+					response = (System.Net.HttpWebResponse)request.GetResponse();
+				}
+				catch (System.Net.WebException)
+				{
+					MessageBox.Show("In order to check for available updates, this program needs internet connection.", "Quaverex Network Plug In 1.2beta", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					return;
+				}
 				System.IO.StreamReader readStream = new System.IO.StreamReader(response.GetResponseStream());
 				string on_internet = readStream.ReadToEnd();
 				response.Close();
@@ -988,7 +997,16 @@ namespace Basic_Calculator
 			if (My.MyProject.Computer.Network.IsAvailable)
 			{
 				System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(("http://calc-downloads.example/programs/basic_calculator/version_basic_calculator.txt"));
-				System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
+				System.Net.HttpWebResponse response;
+				try
+				{
+					response = (System.Net.HttpWebResponse)request.GetResponse();
+				}
+				catch (System.Net.WebException)
+				{
+					MessageBox.Show("In order to check for available updates, this program needs internet connection.", "Quaverex Network Plug In 1.2beta", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					return;
+				}
 				System.IO.StreamReader readStream = new System.IO.StreamReader(response.GetResponseStream());
 				string on_internet = readStream.ReadToEnd();
 				response.Close();

@@ -175,6 +175,12 @@ namespace BasicCalculator.Tests
 			Application.OpenForms.OfType<Version_Available>().Single().Close();
 			Assert.Null(MessageCaption(main.CheckUpdatesToolStripMenuItem.PerformClick));
 			Assert.True(IsOpen<Version_Available>());
+			main.Close();
+
+			// A server that answers with an error status gets the no-connection message, at start and from Check Updates.
+			File.Delete(Path.Combine(server.Folder, "programs/basic_calculator/version_basic_calculator.txt"));
+			Assert.Equal("Quaverex Network Plug In 1.2beta", MessageCaption(() => main = Shown()));
+			Assert.Equal("Quaverex Network Plug In 1.2beta", MessageCaption(main.CheckUpdatesToolStripMenuItem.PerformClick));
 		}
 
 		[Fact]
