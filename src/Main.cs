@@ -960,7 +960,7 @@ namespace Basic_Calculator
 		{
 			if (My.MyProject.Computer.Network.IsAvailable)
 			{
-				System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(("http://calc-downloads.example/programs/basic_calculator/version_basic_calculator.txt"));
+				System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://calc-downloads.example/programs/basic_calculator/version_basic_calculator.txt");
 				System.Net.HttpWebResponse response;
 				try
 				{
@@ -975,8 +975,7 @@ namespace Basic_Calculator
 				string on_internet = readStream.ReadToEnd();
 				response.Close();
 
-				string text = Application.ProductVersion;
-				if (on_internet.Contains(text))
+				if (on_internet.Contains(Application.ProductVersion))
 				{
 				}
 				else
@@ -996,7 +995,7 @@ namespace Basic_Calculator
 		{
 			if (My.MyProject.Computer.Network.IsAvailable)
 			{
-				System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(("http://calc-downloads.example/programs/basic_calculator/version_basic_calculator.txt"));
+				System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://calc-downloads.example/programs/basic_calculator/version_basic_calculator.txt");
 				System.Net.HttpWebResponse response;
 				try
 				{
@@ -1011,8 +1010,7 @@ namespace Basic_Calculator
 				string on_internet = readStream.ReadToEnd();
 				response.Close();
 
-				string text = Application.ProductVersion;
-				if (on_internet.Contains(text))
+				if (on_internet.Contains(Application.ProductVersion))
 					MessageBox.Show("You are running latest version of Basic Calculator.", "Quaverex Updater Plug In 1.0beta", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				else
 				{
